@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stub without the attribute can be stripped along with everything it references.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub follows the same steps: use the operator directly, construct the visual
