@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler emit native code for StaticFunctionInvoker<Object, Object, bool>. A graph
             // that reaches this generic shape at runtime through reflection has code to run only
             // if the shape is built concretely somewhere in compiled code.
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // Typing both locals as Object makes the compiler bind == and != below to
             // UnityEngine.Object's overloaded operators. Comparing two untyped null literals would
             // bind to plain reference comparison and would not keep those operators.
@@ -39,10 +39,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var obj = arg != arg2;
             // Calls the invoker with the two operator arguments, so the invoker's typed call path
             // for this shape is compiled as well as its constructor.
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null, arg, arg2);
             // Calls the invoker with only the target, so that call form is also referenced and
             // compiled for this generic shape. Keep both calls when copying a stub.
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion to bool takes one argument, so it needs the separate shape
             // StaticFunctionInvoker<Object, bool>. The two-argument shape used by the equality
             // stubs does not cover it.
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             // A single Object local is enough, because the conversion has one operand.
             Object arg = null;
             // The cast uses UnityEngine.Object's implicit conversion to bool. It yields false for
@@ -64,8 +64,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // on. Writing the cast here keeps that operator from being stripped.
             var obj = (bool)arg;
             // Same two call forms as the comparison stubs, here with one operator argument.
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -74,250 +74,250 @@ namespace Unity.VisualScripting.Generated.Aot
             // Equality and inequality share the StaticFunctionInvoker<Object, Object, bool> shape.
             // They still need separate stubs because == and != are distinct operator methods, and
             // each must be referenced to survive stripping.
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             // On UnityEngine.Object, == treats a destroyed object as equal to null, unlike a plain
             // reference comparison. Because of that difference, the typed locals are needed so
             // this specific overload is the one referenced and kept.
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_OcclusionPortal_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_OcclusionArea_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_OcclusionArea_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_OcclusionArea_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Flare_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Flare_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Flare_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LensFlare_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LensFlare_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LensFlare_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Light_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Light_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Light_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Skybox_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Skybox_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Skybox_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshFilter_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshFilter_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshFilter_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LightProbeProxyVolume_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LightProbeProxyVolume_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LightProbeProxyVolume_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -328,129 +328,129 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SkinnedMeshRenderer_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_SkinnedMeshRenderer_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_SkinnedMeshRenderer_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshRenderer_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshRenderer_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshRenderer_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LightProbeGroup_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LightProbeGroup_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LightProbeGroup_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LODGroup_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LODGroup_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_LODGroup_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -460,193 +460,193 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Texture_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture2D_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture2D_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture2D_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Cubemap_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Cubemap_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Cubemap_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture3D_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture3D_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture3D_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture2DArray_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture2DArray_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Texture2DArray_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_CubemapArray_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_CubemapArray_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_CubemapArray_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -656,33 +656,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SparseTexture_op_Implicit()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             Object arg = null;
             var obj = (bool)arg;
-            constructedUnaryOperatorInvoker.Invoke(null, arg);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_SparseTexture_op_Equality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg == arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_SparseTexture_op_Inequality()
         {
-            var constructedUnaryOperatorInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             Object arg = null;
             Object arg2 = null;
             var obj = arg != arg2;
-            constructedUnaryOperatorInvoker.Invoke(null, arg, arg2);
-            constructedUnaryOperatorInvoker.Invoke(null);
+            invoker.Invoke(null, arg, arg2);
+            invoker.Invoke(null);
         }
     }
 }
