@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var r = (bool)g;
             // A conversion has one operand, so this invoker takes two type arguments (Object in,
             // bool out). The comparison stubs use three.
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         /// <summary>
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Under ahead-of-time compilation, a generic instantiated over a value type gets its
             // own compiled code instead of sharing the reference-type version. This invoker
             // therefore needs its own stub even though the Object-based one exists.
-            var t = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         /// <summary>
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -429,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -693,9 +693,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object g = default;
             var r = (bool)g;
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            t.Invoke(null, g);
-            t.Invoke(null);
+            var x = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            x.Invoke(null, g);
+            x.Invoke(null);
         }
 
     }
