@@ -1,8 +1,4 @@
-using System;
-using System.Runtime.CompilerServices;
 using UnityEngine.Scripting;
-using UnityEngine.Events;
-using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

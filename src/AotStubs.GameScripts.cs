@@ -1,7 +1,5 @@
-using UnityEngine;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
-using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,5 +1,3 @@
-using System;
-using Unity.VisualScripting;
 #pragma warning disable 1591
 
 
@@ -252,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 		/// <summary>
 		/// PlayableAsset stubs. Every type name in the file is fully qualified, so the stubs do not
-		/// depend on using directives beyond System and Unity.VisualScripting.
+		/// depend on any using directive.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Playables_PlayableAsset_op_Implicit()

@@ -1,13 +1,5 @@
-using System;
 using UnityEngine.Scripting;
-using Unity.VisualScripting;
-using UnityEngine;
-using UnityEngine.Events;
 using Object = UnityEngine.Object;
-using Vector2 = UnityEngine.Vector2;
-using Vector3 = UnityEngine.Vector3;
-using Vector4 = UnityEngine.Vector4;
-using Rect = UnityEngine.Rect;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

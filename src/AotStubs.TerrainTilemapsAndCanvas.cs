@@ -1,9 +1,4 @@
-using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.UI;
-using UnityEngine.UIElements;
-using UnityEngine.Events;
-using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,6 +1,3 @@
-using System;
-using Unity.VisualScripting;
-using UnityEngine;
 using UnityEngine.Scripting;
 #pragma warning disable CS0219 // Unity generated unused assignments
 namespace Unity.VisualScripting.Generated.Aot

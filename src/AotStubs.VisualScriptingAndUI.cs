@@ -1,36 +1,3 @@
-using System.Reflection;
-using UnityEngine;
-using UnityEngine.Audio;
-using InputAction = UnityEngine.InputSystem.InputAction;
-using Scene = UnityEngine.SceneManagement.Scene;
-using Object = UnityEngine.Object;
-using UnityEngine.Events;
-using UnityEngine.Playables;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using CursorLockMode = UnityEngine.CursorLockMode;
-using Unity.VisualScripting;
-using Input = UnityEngine.Input;
-using IEventSystemHandler = UnityEngine.EventSystems.IEventSystemHandler;
-using IPointerEnterHandler = UnityEngine.EventSystems.IPointerEnterHandler;
-using IPointerExitHandler = UnityEngine.EventSystems.IPointerExitHandler;
-using IPointerDownHandler = UnityEngine.EventSystems.IPointerDownHandler;
-using IPointerUpHandler = UnityEngine.EventSystems.IPointerUpHandler;
-using IPointerClickHandler = UnityEngine.EventSystems.IPointerClickHandler;
-using IInitializePotentialDragHandler = UnityEngine.EventSystems.IInitializePotentialDragHandler;
-using IBeginDragHandler = UnityEngine.EventSystems.IBeginDragHandler;
-using IDragHandler = UnityEngine.EventSystems.IDragHandler;
-using IEndDragHandler = UnityEngine.EventSystems.IEndDragHandler;
-using IDropHandler = UnityEngine.EventSystems.IDropHandler;
-using IScrollHandler = UnityEngine.EventSystems.IScrollHandler;
-using IUpdateSelectedHandler = UnityEngine.EventSystems.IUpdateSelectedHandler;
-using ISelectHandler = UnityEngine.EventSystems.ISelectHandler;
-using IDeselectHandler = UnityEngine.EventSystems.IDeselectHandler;
-using IMoveHandler = UnityEngine.EventSystems.IMoveHandler;
-using ISubmitHandler = UnityEngine.EventSystems.ISubmitHandler;
-using ICancelHandler = UnityEngine.EventSystems.ICancelHandler;
-using MethodInfo = System.Reflection.MethodInfo;
-
 #pragma warning disable CS0219
 
 namespace Unity.VisualScripting.Generated.Aot

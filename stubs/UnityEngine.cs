@@ -39,13 +39,6 @@ namespace UnityEngine
 
         public static implicit operator bool(RaycastHit2D hit) => hit.collider;
     }
-
-    public struct Vector2 { }
-    public struct Vector3 { }
-    public struct Vector4 { }
-    public struct Rect { }
-    public enum CursorLockMode { }
-    public class Input { }
 }
 
 namespace UnityEngine.Rendering
@@ -70,56 +63,4 @@ namespace UnityEngine.Playables
 namespace UnityEngine.Networking.PlayerConnection
 {
     public class PlayerConnection : Object { }
-}
-
-namespace UnityEngine.SceneManagement
-{
-    public struct Scene { }
-}
-
-namespace UnityEngine.InputSystem
-{
-    public class InputAction { }
-}
-
-namespace UnityEngine.EventSystems
-{
-    public interface IEventSystemHandler { }
-    public interface IPointerEnterHandler { }
-    public interface IPointerExitHandler { }
-    public interface IPointerDownHandler { }
-    public interface IPointerUpHandler { }
-    public interface IPointerClickHandler { }
-    public interface IInitializePotentialDragHandler { }
-    public interface IBeginDragHandler { }
-    public interface IDragHandler { }
-    public interface IEndDragHandler { }
-    public interface IDropHandler { }
-    public interface IScrollHandler { }
-    public interface IUpdateSelectedHandler { }
-    public interface ISelectHandler { }
-    public interface IDeselectHandler { }
-    public interface IMoveHandler { }
-    public interface ISubmitHandler { }
-    public interface ICancelHandler { }
-}
-
-namespace UnityEngine.Events
-{
-    public class UnityEvent { }
-}
-
-namespace UnityEngine.UI
-{
-    public class Toggle { }
-}
-
-namespace UnityEngine.UIElements
-{
-    public class UIDocument { }
-}
-
-namespace UnityEngine.Audio
-{
-    public class AudioMixer { }
 }
